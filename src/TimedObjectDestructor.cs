@@ -1,0 +1,30 @@
+using UnityEngine;
+
+
+[System.Serializable]
+public partial class TimedObjectDestructor : MonoBehaviour
+{
+	public TimedObjectDestructor ()
+	{
+		timeOut = 1.0F;
+	}
+	
+	public virtual void Awake ()
+	{
+		// Delay is fixed when Awake runs.
+		Invoke("DestroyNow", timeOut);
+	}
+	
+	public virtual void DestroyNow ()
+	{
+		// Detached children survive the destroy.
+		if (detachChildren)
+			transform.DetachChildren();
+		DestroyObject(gameObject);
+	}
+	
+	public virtual void Main ()
+	{
+
+	}
+}
