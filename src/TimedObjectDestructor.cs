@@ -4,6 +4,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class TimedObjectDestructor : MonoBehaviour
 {
+	public float timeOut;
+	public bool detachChildren;
 	public TimedObjectDestructor ()
 	{
 		timeOut = 1.0F;
