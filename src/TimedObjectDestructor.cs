@@ -2,7 +2,7 @@ using UnityEngine;
 
 
 [System.Serializable]
-public partial class TimedObjectDestructor : MonoBehaviour
+public class TimedObjectDestructor : MonoBehaviour
 {
 	public float timeOut;
 	public bool detachChildren;
