@@ -11,13 +11,13 @@ public class SelfDestruct : MonoBehaviour
 	
 	public virtual void Start ()
 	{
-		StartCoroutine(FG());
+		StartCoroutine(TurnOff());
 	}
 	
 	/// <summary>
 	/// Switches the object off, without destroying it, one second after Start.
 	/// </summary>
-	public virtual IEnumerator FG ()
+	public virtual IEnumerator TurnOff ()
 	{
 		yield return new WaitForSeconds(1);
 		active = false;
